@@ -1,0 +1,24 @@
+using UnityEngine;
+using GoogleMobileAds.Api;
+
+public class Ad2 : MonoBehaviour {
+
+    // Use this for initialization
+    void Start() {
+        // Requested once, when the scene starts.
+        showBannerAd();
+    }
+    private void showBannerAd() {
+        string admobAppId = "ca-app-pub-0000000000000000/0000000000";
+
+        AdRequest request = new AdRequest.Builder().Build();
+        // SmartBanner spans the full screen width, docked at the bottom edge.
+        BannerView bv = new BannerView(admobAppId, AdSize.SmartBanner, AdPosition.Bottom);
+        bv.LoadAd(request);
+    }
+
+    // Update is called once per frame
+    void Update() {
+
+    }
+}
