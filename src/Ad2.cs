@@ -2,6 +2,7 @@ using UnityEngine;
 using GoogleMobileAds.Api;
 
 public class Ad2 : MonoBehaviour {
+    BannerView bv;
 
     // Use this for initialization
     void Start() {
@@ -13,12 +14,16 @@ public class Ad2 : MonoBehaviour {
 
         AdRequest request = new AdRequest.Builder().Build();
         // SmartBanner spans the full screen width, docked at the bottom edge.
-        BannerView bv = new BannerView(admobAppId, AdSize.SmartBanner, AdPosition.Bottom);
+        bv = new BannerView(admobAppId, AdSize.SmartBanner, AdPosition.Bottom);
         bv.LoadAd(request);
     }
 
     // Update is called once per frame
     void Update() {
 
+    }
+
+    void OnDestroy() {
+        bv.Destroy();
     }
 }

@@ -14,13 +14,12 @@ public class adscriptnew : MonoBehaviour {
 		
 
 	public void ShowAd () {
-
-		while (adflag == 0) {
+		adflag = 0;
+		if (adflag == 0) {
 			if (Heyzap.HZVideoAd.IsAvailable ()) {
 				Heyzap.HZVideoAd.Show ();
 				// Fetch again so another ad loads for a later show.
 				Heyzap.HZVideoAd.Fetch ();
-				// Nothing resets this flag, so later ShowAd calls skip the loop.
 				adflag = 1;
 			} 
 		}

@@ -9,5 +9,6 @@ namespace GoogleMobileAds.Api {
 	}
 	public class BannerView (string adUnitId, AdSize size, AdPosition position) {
 		public void LoadAd (AdRequest request) => System.Console.WriteLine ($"Banner {adUnitId} {size} {position}");
+		public void Destroy () => System.Console.WriteLine ("Banner destroyed");
 	}
 }

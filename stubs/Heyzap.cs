@@ -4,10 +4,7 @@ using System;
 namespace Heyzap {
 	public static class HeyzapAds {
 		public const int FLAG_NO_OPTIONS = 0;
-		public static void Start (string publisherId, int flags) {
-			Console.WriteLine ("Heyzap started for " + publisherId);
-			HZVideoAd.ready = false;
-		}
+		public static void Start (string publisherId, int flags) => HZVideoAd.ready = false;
 		public static void ShowMediationTestSuite () => Console.WriteLine ("Mediation test suite");
 	}
 	public static class HZVideoAd {

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine, with Play to run a scene's scripts.
+// Stand-in for the Unity engine.
 using System.Numerics;
 using System.Reflection;
 
@@ -17,10 +17,11 @@ namespace UnityEngine {
 		public static void Play (int frames, params MonoBehaviour[] scene) {
 			Call (scene, "Start");
 			for (int i = 0; i < frames; i++) Call (scene, "Update");
+			Call (scene, "OnDestroy");
 		}
 		static void Call (MonoBehaviour[] scene, string name) {
 			foreach (var script in scene)
-				script.GetType ().GetMethod (name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke (script, null);
+				script.GetType ().GetMethod (name, BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke (script, null);
 		}
 	}
 }

@@ -1,15 +1,11 @@
-using System;
-using System.IO;
 using UnityEngine;
 using UnityEngine.Advertisements;
 using Xunit;
 
 public class ScriptTests {
-	StringWriter output = new ();
+	System.IO.StringWriter output = new ();
 
-	public ScriptTests () => Console.SetOut (output);
-
-	string[] Lines () => output.ToString ().Split ('\n');
+	public ScriptTests () => System.Console.SetOut (output);
 
 	[Fact]
 	public void FanTurns15DegreesAboutYEachFrame () {
@@ -19,32 +15,34 @@ public class ScriptTests {
 	}
 
 	[Fact]
-	public void BannerLoadsWhenSceneStarts () {
+	public void BannerLivesWithTheScene () {
 		Engine.Play (1, new Ad2 ());
-		Assert.Single (Lines (), "Banner ca-app-pub-0000000000000000/0000000000 SmartBanner Bottom");
+		Assert.Equal ("Banner ca-app-pub-0000000000000000/0000000000 SmartBanner Bottom\nBanner destroyed\n", output.ToString ());
 	}
 
 	[Fact]
-	public void ShowAdShowsOncePerInstance () {
+	public void ShowAdShowsOnEachCallAndNeverWaits () {
 		var ads = new adscriptnew ();
 		Engine.Play (1, ads);
 		ads.ShowAd ();
 		ads.ShowAd ();
-		Assert.Single (Lines (), "Video shown");
+		Assert.Equal ("Video shown\nVideo shown\n", output.ToString ());
+		Heyzap.HeyzapAds.Start ("", 0);
+		Assert.True (System.Threading.Tasks.Task.Run (ads.ShowAd).Wait (1000));
 	}
 
 	[Fact]
 	public void HeyzapTestShowsOneVideoOverFrames () {
 		Engine.Play (3, new heyzaptest ());
-		Assert.EndsWith ("Mediation test suite\nVideo shown\n", output.ToString ());
+		Assert.Equal ("Mediation test suite\nVideo shown\n", output.ToString ());
 	}
 
-	[Theory]
-	[InlineData (ShowResult.Finished, "fineshed")]
-	[InlineData (ShowResult.Skipped, "Skipped")]
-	[InlineData (ShowResult.Failed, "Failed")]
-	public void AdResultLogsItsCase (ShowResult result, string line) {
-		new adscriptnew ().hundleAdResult (result);
-		Assert.Single (Lines (), line);
+	[Fact]
+	public void AdResultLogsItsCase () {
+		var ads = new adscriptnew ();
+		ads.hundleAdResult (ShowResult.Finished);
+		ads.hundleAdResult (ShowResult.Skipped);
+		ads.hundleAdResult (ShowResult.Failed);
+		Assert.Equal ("fineshed\nSkipped\nFailed\n", output.ToString ());
 	}
 }
