@@ -10,11 +10,11 @@ public class Ad2 : MonoBehaviour {
         showBannerAd();
     }
     private void showBannerAd() {
-        string admobAppId = "ca-app-pub-0000000000000000/0000000000";
+        string adUnitId = "ca-app-pub-0000000000000000/0000000000";
 
         AdRequest request = new AdRequest.Builder().Build();
         // SmartBanner spans the full screen width, docked at the bottom edge.
-        bv = new BannerView(admobAppId, AdSize.SmartBanner, AdPosition.Bottom);
+        bv = new BannerView(adUnitId, AdSize.SmartBanner, AdPosition.Bottom);
         bv.LoadAd(request);
     }
 
